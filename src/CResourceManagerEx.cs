@@ -1,0 +1,9 @@
+using System.Globalization;
+
+namespace Telviro.Interfaces.Common.Base.Data {
+	public static class CResourceManagerEx {
+		public static CultureInfo p_oCurrentUICulture {
+			get { return CultureInfo.CurrentUICulture; }
+		}
+	}
+}

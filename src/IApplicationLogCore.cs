@@ -1,0 +1,4 @@
+namespace Telviro.Interfaces.Common.Base.Utils {
+	public interface IApplicationLogCore {
+	}
+}
